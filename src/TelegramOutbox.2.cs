@@ -1,0 +1,8 @@
+using UserControl = System.Windows.Forms.UserControl;
+
+namespace Obsalin
+{
+    public partial class TelegramOutbox : UserControl
+    {
+    }
+}
