@@ -27,5 +27,12 @@ namespace Obsalin
         /// The only switch that defaults to true.
         /// </summary>
         public bool IsLoadBrowser { get; set; } = true;
+
+        /// <summary>
+        /// The theme colour as an ARGB number, and the outbox's pause between two sends in seconds.
+        /// </summary>
+        public int Theme { get; set; } = -16728404;
+        public int OutboxProcDelayMin { get; set; } = 5;
+        public int OutboxProcDelayMax { get; set; } = 10;
     }
 }

@@ -1,17 +1,119 @@
 using Mapster;
 using Microsoft.VisualBasic;
-using Serenity.Services;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Sunny.UI;
-using Sunny.UI.Win32;
 
 namespace Obsalin
 {
     public partial class FrmTelegramChat : UIEditForm
     {
+        private List<NbChat> chats;
+        private List<DataChat> datas = new List<DataChat>();
+        private List<IdPlus> SelectedIds = new List<IdPlus>();
+        private bool IsFromActions;
+
+        /// <summary>
+        /// Opens on the chats that TxtSearch finds, or on all of them.
+        /// </summary>
+        public FrmTelegramChat(string TxtSearch = "")
+        {
+            InitializeComponent();
+            var text = CT.Current;
+            Text = text.Chats;
+            FltUserOnly.Text = text.UserOnly;
+            FltChatOnly.Text = text.ChatOnly;
+            FltChannelOnly.Text = text.ChannelOnly;
+            FltUsernameOnly.Text = text.UsernameOnly;
+            CmdAction.Text = text.Actions;
+            CmdCari.Text = text.Search;
+            CmdActSendMessage.Text = text.SendMessage;
+            CmdActMembers.Text = text.OpenMembers;
+            cAct.HeaderText = text.Act;
+            cId.HeaderText = text.Id;
+            cTitle.HeaderText = text.Name;
+            cUsername.HeaderText = text.Username;
+            TxtCari.Text = TxtSearch;
+            Load += (s, e) => IsiData(TxtCari.Text);
+        }
+
+        private void TxtCari_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter)
+                IsiData(TxtCari.Text);
+        }
+
+        private void Paging1_PageChanged(object sender, object pagingSource, int pageIndex, int count)
+        {
+            Grid1.DataSource = pagingSource;
+        }
+
+        private void GridInit()
+        {
+            foreach (DataGridViewColumn column in Grid1.Columns)
+                column.ReadOnly = column != cChk;
+        }
+
+        private void SetHyperLinkOnGrid()
+        {
+            cAct.DefaultCellStyle.ForeColor = System.Drawing.Color.Blue;
+        }
+
+        private void CmdAction_Click(object sender, EventArgs e)
+        {
+            IsFromActions = true;
+            MnActions.Show(CmdAction, 0, CmdAction.Height);
+        }
+
+        /// <summary>
+        /// The Act cell opens the actions for its row alone.
+        /// </summary>
+        private void Grid1_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0 && e.ColumnIndex == cAct.Index)
+            {
+                var chat = ((List<DataChat>)Grid1.DataSource)[e.RowIndex];
+                SelectedIds = new List<IdPlus> { new IdPlus(chat.id, chat.title) };
+                IsFromActions = false;
+                MnActions.Show(Cursor.Position);
+            }
+        }
+
+        private bool SetSelectedIds()
+        {
+            if (IsFromActions)
+                SelectedIds = datas.Where(d => d.Chk).Select(d => new IdPlus(d.id, d.title)).ToList();
+            if (SelectedIds.Count == 0)
+                ShowWarningDialog("", CT.Current.Select + " " + CT.Current.Chats, UIStyle.Orange, false);
+            return SelectedIds.Count > 0;
+        }
+
+        /// <summary>
+        /// Queues the message of the send-message dialog for each picked chat.
+        /// </summary>
+        private void SendMessage()
+        {
+            if (!SetSelectedIds())
+                return;
+            var texts = new List<string>();
+            var files = new List<ObsalinFile>();
+            var IdReplaced = false;
+            var IsReplyMessage = false;
+            var rs = new FrmSendMsg().GetMessage(ref texts, ref files, ref IdReplaced, ref IsReplyMessage, $"{CT.Current.SendMsgTo}  {SelectedIds.Count} {CT.Current.Chats}");
+            if (rs != DialogResult.OK || texts.Count + files.Count == 0)
+                return;
+            foreach (IdPlus idRow in SelectedIds)
+                FrmPlugin.Outbox.AddMessage(new List<IdPlus> { idRow }, texts.Select(t => t.Replace("@", idRow.Name)).ToList(), files, IdReplaced, IsReplyMessage, 0, 0, 0);
+        }
+
+        private void CmdActMembers_Click(object sender, EventArgs e)
+        {
+            if (SetSelectedIds())
+                new FrmTelegramMember(SelectedIds.First().Id).Show(Owner);
+        }
+
 
         private async void IsiData(string TxtSearch = "")
         {

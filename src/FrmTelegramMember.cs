@@ -1,6 +1,7 @@
 using Newtonsoft.Json;
 using Sunny.UI;
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using TL;
@@ -349,6 +350,46 @@ namespace Obsalin
             return "cdeeb6e3e3ff7ba8aad7f09db4ea2f5c";
         }
 
+
+        private List<DataContact> datas = new List<DataContact>();
+
+        private List<IdPlus> SelectedIds = new List<IdPlus>();
+
+        /// <summary>
+        /// Lists the members of the group chatId.
+        /// </summary>
+        public FrmTelegramMember(long chatId)
+        {
+            InitializeComponent();
+            var text = Sunny.UI.BaseConfig<CT>.Current;
+            Text = text.Members;
+            CmdAction.Text = text.Actions;
+            CmdActAddToContact.Text = text.AddToContacts;
+            CmdAddToList.Text = text.AddToMyObsaLin;
+            cAct.HeaderText = text.Act;
+            cId.HeaderText = text.Id;
+            cName.HeaderText = text.Name;
+            cUsername.HeaderText = text.Username;
+            Load += async (s, e) =>
+            {
+                datas = await FrmPlugin.GetMembers(chatId);
+                datas.ForEach(d => d.Act = "...");
+                Grid1.DataSource = datas;
+            };
+        }
+
+        /// <summary>
+        /// The Act cell adds its row to the contacts.
+        /// </summary>
+        private void Grid1_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0 && e.ColumnIndex == cAct.Index)
+            {
+                SelectedIds.Clear();
+                SelectedIds.Add(new IdPlus(datas[e.RowIndex].id, datas[e.RowIndex].name));
+                AddToContact(false);
+            }
+        }
 
         private async void AddToContact(bool IsFromActions = false)
         {

@@ -141,5 +141,68 @@ namespace Obsalin
             IntervalNormalMax.Type = Sunny.UI.UITextBox.UIEditType.Integer;
             IntervalNormalMax.Watermark = global::Module1.SERT("", 416700568);
         }
+
+        private void InitializeComponentPart3()
+        {
+            IntervalNormalMax.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
+            LblSecond2.Location = new System.Drawing.Point(241, 233);
+            LblSecond2.Size = new System.Drawing.Size(111, 23);
+            LblSecond2.Text = "seconds";
+            IntervalNormalMin.Location = new System.Drawing.Point(144, 230);
+            IntervalNormalMin.Size = new System.Drawing.Size(32, 29);
+            IntervalNormalMin.Type = Sunny.UI.UITextBox.UIEditType.Integer;
+            LblIntervalNormal.Location = new System.Drawing.Point(25, 233);
+            LblIntervalNormal.Size = new System.Drawing.Size(112, 23);
+            LblIntervalNormal.Text = "Normal";
+            uiLabel11.Location = new System.Drawing.Point(181, 199);
+            uiLabel11.Size = new System.Drawing.Size(21, 23);
+            uiLabel11.Text = "-";
+            IntervalIdleMax.Location = new System.Drawing.Point(204, 196);
+            IntervalIdleMax.Size = new System.Drawing.Size(32, 29);
+            IntervalIdleMax.Type = Sunny.UI.UITextBox.UIEditType.Integer;
+            LblSecond1.Location = new System.Drawing.Point(241, 199);
+            LblSecond1.Size = new System.Drawing.Size(111, 23);
+            LblSecond1.Text = "seconds";
+            IntervalIdleMin.Location = new System.Drawing.Point(144, 196);
+            IntervalIdleMin.Size = new System.Drawing.Size(32, 29);
+            IntervalIdleMin.Type = Sunny.UI.UITextBox.UIEditType.Integer;
+            LblIntervalIdle.Location = new System.Drawing.Point(25, 199);
+            LblIntervalIdle.Size = new System.Drawing.Size(112, 23);
+            LblIntervalIdle.Text = "Idle";
+            IsLoadImages.Location = new System.Drawing.Point(363, 111);
+            IsLoadImages.Size = new System.Drawing.Size(320, 25);
+            IsLoadImages.Text = "Load images";
+            IsLoadBrowser.Location = new System.Drawing.Point(29, 140);
+            IsLoadBrowser.Size = new System.Drawing.Size(320, 25);
+            IsLoadBrowser.Text = "Load browser";
+        }
+
+        private void InitializeComponentPart4()
+        {
+            TabFilters.BackColor = System.Drawing.Color.FromArgb(238, 251, 250);
+            TabFilters.Controls.Add(TxtFilterUrls);
+            TabFilters.Controls.Add(LblFilterUrls);
+            TabFilters.Location = new System.Drawing.Point(0, 40);
+            TabFilters.Size = new System.Drawing.Size(699, 350);
+            TabFilters.Text = "Filters";
+            LblFilterUrls.Location = new System.Drawing.Point(25, 19);
+            LblFilterUrls.Size = new System.Drawing.Size(400, 23);
+            LblFilterUrls.Text = "URLs";
+            TxtFilterUrls.Location = new System.Drawing.Point(29, 50);
+            TxtFilterUrls.Multiline = true;
+            TxtFilterUrls.Size = new System.Drawing.Size(640, 280);
+            BtnReset.Location = new System.Drawing.Point(14, 12);
+            BtnReset.Size = new System.Drawing.Size(100, 35);
+            BtnReset.Text = "Reset";
+            BtnReset.Click += new System.EventHandler(BtnReset_Click);
+            ClientSize = new System.Drawing.Size(728, 509);
+            Controls.Add(Tab1);
+            Name = "FrmTelegramSetting";
+            pnlBtm.ResumeLayout(false);
+            Tab1.ResumeLayout(false);
+            TabOptions.ResumeLayout(false);
+            TabFilters.ResumeLayout(false);
+            ResumeLayout(false);
+        }
     }
 }

@@ -66,6 +66,56 @@ namespace Obsalin
         internal UICheckBox IsLoadBrowser;
 
         internal UICheckBox IsLoadImages;
+
+        public FrmTelegramSetting()
+        {
+            InitializeComponent();
+            ShowCfg(FrmPlugin.Cfg);
+        }
+
+        private void ShowCfg(AppSettings cfg)
+        {
+            IntervalIdleMin.IntValue = cfg.IntervalIdleMin;
+            IntervalIdleMax.IntValue = cfg.IntervalIdleMax;
+            IntervalNormalMin.IntValue = cfg.IntervalNormalMin;
+            IntervalNormalMax.IntValue = cfg.IntervalNormalMax;
+            IntervalFastMin.IntValue = cfg.IntervalFastMin;
+            IntervalFastMax.IntValue = cfg.IntervalFastMax;
+            ChkSendMediaAsDocument.Checked = cfg.IsSendMediaAsDocument;
+            ChkSendImageAsSticker.Checked = cfg.IsSendImageAsSticker;
+            ChkSendAudioAsVoice.Checked = cfg.IsSendAudioAsVoice;
+            ChkSendVideoAsSticker.Checked = cfg.IsSendVideoAsSticker;
+            ChkSendVideoAsGif.Checked = cfg.IsSendVideoAsGif;
+            IsLoadImages.Checked = cfg.IsLoadImage;
+            IsLoadBrowser.Checked = cfg.IsLoadBrowser;
+        }
+
+        /// <summary>
+        /// Puts the fields and boxes back into the settings in use and saves them.
+        /// </summary>
+        private void btnOK_Click(object sender, EventArgs e)
+        {
+            var cfg = FrmPlugin.Cfg;
+            cfg.IntervalIdleMin = IntervalIdleMin.IntValue;
+            cfg.IntervalIdleMax = IntervalIdleMax.IntValue;
+            cfg.IntervalNormalMin = IntervalNormalMin.IntValue;
+            cfg.IntervalNormalMax = IntervalNormalMax.IntValue;
+            cfg.IntervalFastMin = IntervalFastMin.IntValue;
+            cfg.IntervalFastMax = IntervalFastMax.IntValue;
+            cfg.IsSendMediaAsDocument = ChkSendMediaAsDocument.Checked;
+            cfg.IsSendImageAsSticker = ChkSendImageAsSticker.Checked;
+            cfg.IsSendAudioAsVoice = ChkSendAudioAsVoice.Checked;
+            cfg.IsSendVideoAsSticker = ChkSendVideoAsSticker.Checked;
+            cfg.IsSendVideoAsGif = ChkSendVideoAsGif.Checked;
+            cfg.IsLoadImage = IsLoadImages.Checked;
+            cfg.IsLoadBrowser = IsLoadBrowser.Checked;
+            App.SaveCfg();
+        }
+
+        private void BtnReset_Click(object sender, EventArgs e)
+        {
+            ShowCfg(new AppSettings());
+        }
         private void InitializeComponent()
         {
             this.Tab1 = new global::Sunny.UI.UITabControl();

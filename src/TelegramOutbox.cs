@@ -4,14 +4,10 @@
  * context menu.
  */
 using Obsalin;
-using Serenity;
-using Serenity.Data;
 using Sunny.UI;
 using System;
 using System.Windows.Forms;
 using WTelegram;
-using SC = Obsalin.NouiClasses.SingletonClass;
-using NClass = Obsalin.NouiClasses;
 using Timer = System.Timers.Timer;
 
 namespace Obsalin
