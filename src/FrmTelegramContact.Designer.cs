@@ -62,6 +62,7 @@ namespace Obsalin
             this.Grid1.CellDoubleClick += this.Grid1_CellDoubleClick;
             this.Grid1.CurrentCellDirtyStateChanged += (s, e) => this.Grid1.CommitEdit(DataGridViewDataErrorContexts.Commit);
             this.cChk.DataPropertyName = "Chk";
+            this.cChk.HeaderText = "";
             this.cChk.Name = "cChk";
             this.cChk.Width = 40;
             this.cAct.DataPropertyName = "Act";

@@ -41,6 +41,7 @@ namespace Obsalin
             this.Grid1.CellClick += this.Grid1_CellClick;
             this.Grid1.CurrentCellDirtyStateChanged += (s, e) => this.Grid1.CommitEdit(DataGridViewDataErrorContexts.Commit);
             this.cChk.DataPropertyName = "Chk";
+            this.cChk.HeaderText = "";
             this.cChk.Name = "cChk";
             this.cChk.Width = 40;
             this.cAct.DataPropertyName = "Act";
