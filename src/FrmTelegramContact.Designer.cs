@@ -57,6 +57,7 @@ namespace Obsalin
             this.Grid1.Location = new System.Drawing.Point(12, 12);
             this.Grid1.Name = "Grid1";
             this.Grid1.RowHeadersVisible = false;
+            this.Grid1.RowTemplate.Height = 29;
             this.Grid1.Size = new System.Drawing.Size(736, 420);
             this.Grid1.CellClick += this.Grid1_CellClick;
             this.Grid1.CellDoubleClick += this.Grid1_CellDoubleClick;
