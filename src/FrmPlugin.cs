@@ -31,9 +31,13 @@ namespace Obsalin
             App.Debug(message, tag);
         }
 
+        /// <summary>
+        /// The account's chats; null when it has none.
+        /// </summary>
         public static Task<List<NbChat>> GetChats()
         {
-            return Task.FromResult(Telegram.chats.Select(c => new NbChat(c.id, c.title, ChatType(c.type), c.username)).ToList());
+            var chats = Telegram.chats.Select(c => new NbChat(c.id, c.title, ChatType(c.type), c.username)).ToList();
+            return Task.FromResult(chats.Count == 0 ? null : chats);
         }
 
         /// <summary>

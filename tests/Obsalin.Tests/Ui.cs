@@ -35,7 +35,8 @@ namespace Obsalin.Tests
 
         public void Dispose()
         {
-            Main.Close();
+            foreach (var form in Application.OpenForms.Cast<Form>().Reverse().ToList())
+                form.Close();
             File.Delete(AccountFile);
         }
 
@@ -84,6 +85,11 @@ namespace Obsalin.Tests
         public static T Get<T>(this object owner, string name)
         {
             return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+        }
+
+        public static IEnumerable<Control> All(this Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(c.All()));
         }
 
         public static object Call(this object owner, string name, params object[] args)
