@@ -43,7 +43,6 @@ namespace Obsalin
         public string ExportToExcel { get; set; } = "Export to Excel";
         public string OpenChatWindow { get; set; } = "Open chat window";
         public string OpenMembers { get; set; } = "Group members";
-        public string Message { get; set; } = "Message";
         public string Files { get; set; } = "Files (a path or an http URL each)";
         public string AddFile { get; set; } = "Add file";
         public string IdReplaced { get; set; } = "Replace @ with the name";
