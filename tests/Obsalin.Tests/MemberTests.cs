@@ -23,8 +23,7 @@ namespace Obsalin.Tests
             Grid[0, 1].Value = true;
             Members.Get<ToolStripMenuItem>("CmdActAddToContact").PerformClick();
             Members.Call("Grid1_CellClick", Grid, new DataGridViewCellEventArgs(1, 3));
-            var contacts = FrmPlugin.GetContacts().Result;
-            Assert.Equal(new long[] { 1001, 1002, 1003, 1004, 1005, 1007, 1009 }, contacts.Select(c => c.id));
+            Assert.Equal(new long[] { 1001, 1002, 1003, 1004, 1005, 1007, 1009 }, Account["contacts"].Select(c => (long)c));
         }
 
         [Fact]
@@ -36,7 +35,7 @@ namespace Obsalin.Tests
                 Members.Get<ToolStripMenuItem>("CmdAddToList").PerformClick();
             }, d => d.Close());
             Assert.Equal(2, dialogs.Count);
-            Assert.Equal(5, FrmPlugin.GetContacts().Result.Count);
+            Assert.Equal(5, Account["contacts"].Count());
         }
     }
 }
