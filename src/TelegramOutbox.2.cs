@@ -170,7 +170,7 @@ namespace Obsalin
         }
 
         /// <summary>
-        /// Counts down to the next send; at zero sends the next item, then sets the next count.
+        /// Counts down to the next send; at zero sends the next item, then draws the next pause.
         /// </summary>
         private async void TimerNextProcess_Elapsed(object sender, ElapsedEventArgs e)
         {
@@ -186,6 +186,7 @@ namespace Obsalin
                 StopWorker();
                 return;
             }
+            CounterNextProcess = new RandomGenerator().AbsoluteRand(Cfg.OutboxProcDelayMin, Cfg.OutboxProcDelayMax);
             SetTimerNextProcess();
             if (CmdOnOff.Active && !IsStopped)
                 TimerNextProcess.Start();

@@ -72,6 +72,18 @@ namespace Obsalin.Tests
         }
 
         [Fact]
+        public void WorkerWaitsThePauseBeforeEveryItem()
+        {
+            App.Cfg.OutboxProcDelayMin = App.Cfg.OutboxProcDelayMax = 3;
+            Outbox.AddMessage(new List<IdPlus> { new IdPlus(1001, "Alice"), new IdPlus(1002, "Bob"), new IdPlus(1003, "Carol") },
+                new List<string> { "Hi" }, new List<ObsalinFile>(), false, false, 0, 0, 0);
+            Worker.Active = true;
+            Until(() => Outbox.LstOutbox.Count == 2);
+            Assert.Equal(3, Outbox.CounterNextProcess);
+            Assert.Single(Account["sent"]);
+        }
+
+        [Fact]
         public void FailingSendLogsAndStopsTheWorker()
         {
             App.Cfg.OutboxProcDelayMin = App.Cfg.OutboxProcDelayMax = 0;
