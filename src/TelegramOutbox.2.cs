@@ -212,7 +212,7 @@ namespace Obsalin
                     var media = file.FilePath.StartsWith("http", StringComparison.OrdinalIgnoreCase)
                         ? await new MessageMedia().fromUrl(file.FilePath)
                         : await new MessageMedia().fromFilePath(file.FilePath);
-                    var msg = new TelegramSendMedia(item.ToId, media.filename, "", new MessageSendOptions(FrmPlugin.Cfg) { media = media });
+                    var msg = new TelegramSendMedia(item.ToId, media.filename, "", new MessageSendOptions(Cfg) { media = media });
                     telegram.SendMedia(long.Parse(msg.ToId), msg.Filename, media.mimetype, media.data, msg.Caption, msg.Options);
                 }
                 LstOutbox.Remove(item);
