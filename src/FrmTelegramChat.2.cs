@@ -239,6 +239,13 @@ namespace Obsalin
             catch (Exception ex)
             {
                 FrmPlugin.AddLog(string.Format(global::Module1.SERT("៑\u17EB៱ៜ៹\u17EC៹ី\u17EB\u17EC\u17FD៨ី៣ឨ៥ីអី៣ឩ៥", 1737627544), Baris, ex.Message), global::Module1.SERT("퉬퉛퉛퉆퉛", 1079628329), true);
+                ShowWarningDialog(ex.Message, false);
+            }
+            finally
+            {
+                Progress1.Visible = false;
+                TxtCari.Visible = true;
+                CmdCari.Visible = true;
             }
         }
     }

@@ -77,11 +77,17 @@ namespace Obsalin.Tests
         }
 
         [Fact]
-        public void AnAccountWithNoChatWarns()
+        public void AnEmptyOrMissingAccountWarnsAndKeepsTheSearch()
         {
             File.WriteAllText(AccountFile, "{}");
             var dialogs = Answering(() => Open(), d => d.Close());
             Assert.Single(dialogs);
+            Assert.True(Chats.Get<UITextBox>("TxtCari").Visible);
+            Assert.False(Chats.Get<ProgressBar>("Progress1").Visible);
+            File.Delete(AccountFile);
+            dialogs = Answering(() => Search("1001"), d => d.Close());
+            Assert.Single(dialogs);
+            Assert.True(Chats.Get<UITextBox>("TxtCari").Visible);
         }
 
         [Fact]
