@@ -12,25 +12,16 @@ namespace Obsalin
             try
             {
                 step = 1;
-                var topq = LstOutbox.Count;
-                if (topq == 0)
+                var queued = LstOutbox.Count;
+                if (queued == 0)
                 {
                     NextPriority = 0;
-                    var rnd = new RandomGenerator();
-                    var cfgMin = Cfg.OutboxProcDelayMin;
-                    var cfgMax = Cfg.OutboxProcDelayMax;
-                    CounterNextProcess = rnd.AbsoluteRand(cfgMin, cfgMax);
+                    CounterNextProcess = new RandomGenerator().AbsoluteRand(Cfg.OutboxProcDelayMin, Cfg.OutboxProcDelayMax);
                     return;
                 }
 
                 step = 2;
-                int delay;
-                {
-                    var rnd = new RandomGenerator();
-                    var cfgMin = Cfg.OutboxProcDelayMin;
-                    var cfgMax = Cfg.OutboxProcDelayMax;
-                    delay = rnd.AbsoluteRand(cfgMin, cfgMax);
-                }
+                int delay = new RandomGenerator().AbsoluteRand(Cfg.OutboxProcDelayMin, Cfg.OutboxProcDelayMax);
 
                 step = 3;
                 var nextAction = LstOutbox.Peek;
@@ -42,28 +33,18 @@ namespace Obsalin
                     step = 6;
                     if (nextAction.Priority < 1000000)
                     {
-                        var rnd = new RandomGenerator();
-                        var cfgMin = Cfg.OutboxProcDelayMin;
-                        var cfgMax = Cfg.OutboxProcDelayMax;
-                        delay = rnd.AbsoluteRand(cfgMin, cfgMax);
-                    } else if ((nextAction.Priority > 1000000 &&
-                                nextAction.Priority < 10000000))
+                        delay = new RandomGenerator().AbsoluteRand(Cfg.OutboxProcDelayMin, Cfg.OutboxProcDelayMax);
+                    } else if (nextAction.Priority > 1000000 && nextAction.Priority < 10000000)
                     {
-                        var rnd = new RandomGenerator();
-                        var cfgMin = Cfg.OutboxProcDelayMin;
-                        var cfgMax = Cfg.OutboxProcDelayMax;
-                        delay = rnd.AbsoluteRand(cfgMin, cfgMax);
+                        delay = new RandomGenerator().AbsoluteRand(Cfg.OutboxProcDelayMin, Cfg.OutboxProcDelayMax);
                     }
                 }
 
                 step = 7;
-                topq = LstOutbox.Count;
-                if (topq == 1)
+                queued = LstOutbox.Count;
+                if (queued == 1)
                 {
-                    var rnd = new RandomGenerator();
-                    var cfgMin = Cfg.OutboxProcDelayMin;
-                    var cfgMax = Cfg.OutboxProcDelayMax;
-                    CounterNextProcess = rnd.AbsoluteRand(cfgMin, cfgMax);
+                    CounterNextProcess = new RandomGenerator().AbsoluteRand(Cfg.OutboxProcDelayMin, Cfg.OutboxProcDelayMax);
                     return;
                 }
 
