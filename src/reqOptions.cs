@@ -1,22 +1,7 @@
-using System.Diagnostics;
-
 namespace Obsalin
 {
 	public class reqOptions
 	{
-		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private int _size;
-
-		public int size
-		{
-			get
-			{
-				return _size;
-			}
-			set
-			{
-				_size = value;
-			}
-		}
+		public int size { get; set; }
 	}
 }
