@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Threading.Tasks;
 using MimeTypes;
@@ -8,50 +7,11 @@ namespace Obsalin
 {
 	public class MessageMedia : Base
 	{
-		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private string _mimetype;
+		public string mimetype { get; set; }
 
-		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private string _data;
+		public string data { get; set; }
 
-		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private string _filename;
-
-		public string mimetype
-		{
-			get
-			{
-				return _mimetype;
-			}
-			set
-			{
-				_mimetype = value;
-			}
-		}
-
-		public string data
-		{
-			get
-			{
-				return _data;
-			}
-			set
-			{
-				_data = value;
-			}
-		}
-
-		public string filename
-		{
-			get
-			{
-				return _filename;
-			}
-			set
-			{
-				_filename = value;
-			}
-		}
+		public string filename { get; set; }
 
 		public MessageMedia()
 		{
@@ -72,13 +32,11 @@ namespace Obsalin
 			{
 				messageMedia.filename = Path.GetFileName(filePath);
 				messageMedia.mimetype = MimeTypeMap.GetMimeType(Path.GetExtension(filePath).Replace("ⱂ", ""));
-				string base64FromFile = FileFolderHelpers.GetBase64FromFile(filePath);
-				messageMedia.data = base64FromFile;
+				messageMedia.data = FileFolderHelpers.GetBase64FromFile(filePath);
 			}
-			catch (global::System.Exception ex)
+			catch (Exception ex)
 			{
-				global::System.Exception ex2 = ex;
-				FrmPlugin.AddLog("჌჈჉჉჉矎ៜ⍉⍌⍘狏䯌䯌⎍" + filePath + "箷箰箪箰" + ex2.Message, "", true);
+				FrmPlugin.AddLog("჌჈჉჉჉矎ៜ⍉⍌⍘狏䯌䯌⎍" + filePath + "箷箰箪箰" + ex.Message, "", true);
 			}
 			return messageMedia;
 		}
@@ -88,15 +46,13 @@ namespace Obsalin
 			MessageMedia messageMedia = new MessageMedia();
 			try
 			{
-				messageMedia.filename = Path.GetFileName((!(OriginalName != "")) ? url : OriginalName);
+				messageMedia.filename = Path.GetFileName(OriginalName != "" ? OriginalName : url);
 				messageMedia.mimetype = MimeTypeMap.GetMimeType(Path.GetExtension(url).Replace("അ", ""));
-				string arg = await FileFolderHelpers.GetBase64FromUrlAsync(url);
-				messageMedia.data = arg;
+				messageMedia.data = await FileFolderHelpers.GetBase64FromUrlAsync(url);
 			}
-			catch (global::System.Exception ex)
+			catch (Exception ex)
 			{
-				global::System.Exception ex2 = ex;
-				FrmPlugin.AddLog("჌჈჉჉჉矎矎矎矎" + url + "˘˟˅˟" + ex2.Message, "", true);
+				FrmPlugin.AddLog("჌჈჉჉჉矎矎矎矎" + url + "˘˟˅˟" + ex.Message, "", true);
 			}
 			return messageMedia;
 		}
