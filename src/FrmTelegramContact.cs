@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Linq;
 using Sunny.UI;
-using static System.Convert;
 using static Sunny.UI.BaseConfig<Obsalin.CT>;
 
 namespace Obsalin
@@ -35,9 +34,7 @@ namespace Obsalin
                     ShowWarningDialog("Warning", Current.Select + " " + Current.Contacts); return;
                 }
                 act = 3;
-                long cID = SelectedIds.FirstOrDefault().Id;
-                string cName = !string.IsNullOrEmpty(SelectedIds.FirstOrDefault().Name) ? SelectedIds.FirstOrDefault().Name : "No Name";
-                string txtName = cID.ToString() != cName ? $"{cName}" : cName;
+                string txtName = !string.IsNullOrEmpty(SelectedIds.FirstOrDefault().Name) ? SelectedIds.FirstOrDefault().Name : "No Name";
 
                 if (SelectedIds.Count() > 1)
                 {
@@ -60,8 +57,7 @@ namespace Obsalin
                 var IdReplaced = false;
                 var IsReplyMessage = false;
 
-                var _frmSendMsg = new FrmSendMsg();
-                var rs = _frmSendMsg.GetMessage(ref GetText, ref GetFiles, ref IdReplaced, ref IsReplyMessage, $"{Current.SendMsgTo}  {txtName}");
+                var rs = new FrmSendMsg().GetMessage(ref GetText, ref GetFiles, ref IdReplaced, ref IsReplyMessage, $"{Current.SendMsgTo}  {txtName}");
                 if (GetText.Count > 0 || GetFiles.Count > 0)
                 {
 
@@ -69,11 +65,6 @@ namespace Obsalin
                     {
                         foreach (IdPlus idRow in SelectedIds)
                         {
-                            act = 5;
-                            var to_id = idRow.Id;
-                            act = 6;
-                            var cfg = FrmPlugin.Cfg;
-                            var op = new MessageSendOptions(cfg);
                             act = 7;
                             var arrGetText = new List<string>();
 
@@ -145,7 +136,7 @@ namespace Obsalin
 
         private DataGridViewCellStyle CellStyleCheckbox()
         {
-            Color color = Color.FromArgb(Convert.ToInt32(App.Cfg.Theme));
+            Color color = Color.FromArgb(App.Cfg.Theme);
             var style = new DataGridViewCellStyle()
             {
                 ForeColor = color, // Use theme color for Fore

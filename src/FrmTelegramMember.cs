@@ -403,7 +403,7 @@ namespace Obsalin
                     foreach (var itm in datas)
                     {
                         if(itm.Chk)
-                            SelectedIds.Add(new IdPlus(itm.id, itm.name, Module1.SERT("ٛٽ٫ټ", 918029838), itm.phone, "",(itm.id).ToString(),itm.username,itm.access_hash));
+                            SelectedIds.Add(new IdPlus(itm.id, itm.name, Module1.SERT("ٛٽ٫ټ", 918029838), itm.phone, "",itm.id.ToString(),itm.username,itm.access_hash));
                     }
                 }
 
@@ -418,7 +418,7 @@ namespace Obsalin
                 await FrmPlugin.AddToContacts(SelectedIds);
             }
             catch (Exception e) { 
-                FrmPlugin.AddLog("Oops 999 " + step + "-" + e.Message + "", Module1.SERT("ﲔﲣﲣﲾﲣ", 669973713), true);
+                FrmPlugin.AddLog("Oops 999 " + step + "-" + e.Message, Module1.SERT("ﲔﲣﲣﲾﲣ", 669973713), true);
             }
         }
 
@@ -432,7 +432,7 @@ namespace Obsalin
                 foreach (var itm in datas)
                 {
                     if (itm.Chk)
-                        SelectedIds.Add(new IdPlus(itm.id, itm.name, Module1.SERT("ኇኡ\u12B7አ", 526717650), itm.phone, "", (itm.id).ToString(), itm.username, itm.access_hash));
+                        SelectedIds.Add(new IdPlus(itm.id, itm.name, Module1.SERT("ኇኡ\u12B7አ", 526717650), itm.phone, "", itm.id.ToString(), itm.username, itm.access_hash));
                 }
                 step = 2;
                 if (SelectedIds.Count() == 0)
