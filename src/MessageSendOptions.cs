@@ -49,7 +49,7 @@ namespace Obsalin
 		/// <summary>
 		/// If null, default options will be used.
 		/// </summary>
-		public MessageSendOptions(AppSettings x = null)
+		public MessageSendOptions(AppSettings cfg = null)
 		{
 			linkPreview = true;
 			sendAudioAsVoice = false;
@@ -76,13 +76,13 @@ namespace Obsalin
 
 			// For example, settings with IsSendVideoAsGif true and the rest false give
 			// sendVideoAsGif true, while linkPreview keeps its default of true.
-			if (x != null)
+			if (cfg != null)
 			{
-				sendMediaAsDocument = x.IsSendMediaAsDocument;
-				sendMediaAsSticker = x.IsSendImageAsSticker;
-				sendAudioAsVoice = x.IsSendAudioAsVoice;
-				sendVideoAsSticker = x.IsSendVideoAsSticker;
-				sendVideoAsGif = x.IsSendVideoAsGif;
+				sendMediaAsDocument = cfg.IsSendMediaAsDocument;
+				sendMediaAsSticker = cfg.IsSendImageAsSticker;
+				sendAudioAsVoice = cfg.IsSendAudioAsVoice;
+				sendVideoAsSticker = cfg.IsSendVideoAsSticker;
+				sendVideoAsGif = cfg.IsSendVideoAsGif;
 			}
 		}
 	}

@@ -3,7 +3,6 @@
  * refresh timers on Stop, and shows the stopped worker state on the UI thread. It never supplies a
  * context menu.
  */
-using Obsalin;
 using Sunny.UI;
 using System;
 using System.Windows.Forms;
