@@ -116,8 +116,7 @@ namespace Obsalin
 			}
 			catch (Exception ex)
 			{
-				string format = string.Format(Module1.SERT("", 1451118626), step, ex.Message);
-				FrmPlugin.AddLog(format, Module1.SERT("⭶⭑⭙⭐", 1674718015), true);
+				FrmPlugin.AddLog(string.Format(Module1.SERT("", 1451118626), step, ex.Message), Module1.SERT("⭶⭑⭙⭐", 1674718015), true);
 			}
 		}
 
